@@ -1,0 +1,731 @@
+namespace TorreVia
+{
+    using System;
+    using System.Data;
+    using System.Text;
+    using System.Windows.Forms;
+
+    public partial class Form1 : Form
+    {
+        private void btnSetAuth_Click(object sender, EventArgs e)
+        {
+            byte[] sBuf = new byte[0x10];
+            string str = "";
+            short num2 = Convert.ToInt16((int) (this.cbLockType.SelectedIndex + 4));
+            str = (this.txtRegCode1.Text + this.txtRegCode2.Text) + this.txtRegCode3.Text + this.txtRegCode4.Text;
+            if (Encoding.ASCII.GetBytes(str).Length != 0x10)
+            {
+                MessageBox.Show("注册码格式错误");
+            }
+            else
+            {
+                for (int i = 0; i < Encoding.ASCII.GetBytes(str).Length; i++)
+                {
+                    sBuf[i] = Encoding.ASCII.GetBytes(str)[i];
+                }
+                if (Convert.ToInt16(this.cbWorkSector.SelectedItem) == Convert.ToInt16(this.cbShowSectorMain.SelectedItem))
+                {
+                    MessageBox.Show("工作扇区不能与明码主扇区相同");
+                }
+                else if (Convert.ToInt16(this.cbWorkSector.SelectedItem) == Convert.ToInt16(this.cbShowSector1.SelectedItem))
+                {
+                    MessageBox.Show("工作扇区不能与明码扩展区1相同");
+                }
+                else if (Convert.ToInt16(this.cbWorkSector.SelectedItem) == Convert.ToInt16(this.cbShowSector2.SelectedItem))
+                {
+                    MessageBox.Show("工作扇区不能与明码扩展区2相同");
+                }
+                else if (Convert.ToInt16(this.cbWorkSector.SelectedItem) == Convert.ToInt16(this.cbPubDoorSector.SelectedItem))
+                {
+                    MessageBox.Show("工作扇区不能与公共门扇区相同");
+                }
+                else if (Convert.ToInt16(this.cbWorkSector.SelectedItem) == Convert.ToInt16(this.cbExtendSector1.SelectedItem))
+                {
+                    MessageBox.Show("工作扇区不能与宾客卡扩展区1相同");
+                }
+                else if (Convert.ToInt16(this.cbWorkSector.SelectedItem) == Convert.ToInt16(this.cbExtendSector2.SelectedItem))
+                {
+                    MessageBox.Show("工作扇区不能与宾客卡扩展区2相同");
+                }
+                else
+                {
+                    if (Convert.ToInt16(this.cbShowSectorMain.SelectedItem) != 0)
+                    {
+                        if (Convert.ToInt16(this.cbShowSectorMain.SelectedItem) == Convert.ToInt16(this.cbShowSector1.SelectedItem))
+                        {
+                            MessageBox.Show("明码主扇区不能与明码扩展区1相同");
+                            return;
+                        }
+                        if (Convert.ToInt16(this.cbShowSectorMain.SelectedItem) == Convert.ToInt16(this.cbShowSector2.SelectedItem))
+                        {
+                            MessageBox.Show("明码主扇区不能与明码扩展区2相同");
+                            return;
+                        }
+                        if (Convert.ToInt16(this.cbShowSectorMain.SelectedItem) == Convert.ToInt16(this.cbPubDoorSector.SelectedItem))
+                        {
+                            MessageBox.Show("明码主扇区不能与公共门扇区相同");
+                            return;
+                        }
+                        if (Convert.ToInt16(this.cbShowSectorMain.SelectedItem) == Convert.ToInt16(this.cbExtendSector1.SelectedItem))
+                        {
+                            MessageBox.Show("明码主扇区不能与宾客卡扩展区1相同");
+                            return;
+                        }
+                        if (Convert.ToInt16(this.cbShowSectorMain.SelectedItem) == Convert.ToInt16(this.cbExtendSector2.SelectedItem))
+                        {
+                            MessageBox.Show("明码主扇区不能与宾客卡扩展区2相同");
+                            return;
+                        }
+                        if ((Convert.ToInt16(this.cbExtendSector1.SelectedItem) != 0) && (Convert.ToInt16(this.cbShowSector1.SelectedItem) == 0))
+                        {
+                            MessageBox.Show("使用了明码主扇区以及宾客卡扩展区1以后，明码扩展区1必须也使用");
+                            return;
+                        }
+                        if ((Convert.ToInt16(this.cbExtendSector2.SelectedItem) != 0) && (Convert.ToInt16(this.cbShowSector2.SelectedItem) == 0))
+                        {
+                            MessageBox.Show("使用了明码主扇区以及宾客卡扩展区2以后，明码扩展区2必须也使用");
+                            return;
+                        }
+                    }
+                    if (Convert.ToInt16(this.cbShowSector1.SelectedItem) != 0)
+                    {
+                        if (Convert.ToInt16(this.cbShowSector1.SelectedItem) == Convert.ToInt16(this.cbShowSector2.SelectedItem))
+                        {
+                            MessageBox.Show("明码扩展区1不能与明码扩展区2相同");
+                            return;
+                        }
+                        if (Convert.ToInt16(this.cbShowSector1.SelectedItem) == Convert.ToInt16(this.cbPubDoorSector.SelectedItem))
+                        {
+                            MessageBox.Show("明码扩展区1不能与公共门扇区相同");
+                            return;
+                        }
+                        if (Convert.ToInt16(this.cbShowSector1.SelectedItem) == Convert.ToInt16(this.cbExtendSector1.SelectedItem))
+                        {
+                            MessageBox.Show("明码扩展区1不能与宾客卡扩展区1相同");
+                            return;
+                        }
+                        if (Convert.ToInt16(this.cbShowSector1.SelectedItem) == Convert.ToInt16(this.cbExtendSector2.SelectedItem))
+                        {
+                            MessageBox.Show("明码扩展区1不能与宾客卡扩展区2相同");
+                            return;
+                        }
+                    }
+                    if (Convert.ToInt16(this.cbShowSector2.SelectedItem) != 0)
+                    {
+                        if (Convert.ToInt16(this.cbShowSector2.SelectedItem) == Convert.ToInt16(this.cbPubDoorSector.SelectedItem))
+                        {
+                            MessageBox.Show("明码扩展区2不能与公共门扇区相同");
+                            return;
+                        }
+                        if (Convert.ToInt16(this.cbShowSector2.SelectedItem) == Convert.ToInt16(this.cbExtendSector1.SelectedItem))
+                        {
+                            MessageBox.Show("明码扩展区2不能与宾客卡扩展区1相同");
+                            return;
+                        }
+                        if (Convert.ToInt16(this.cbShowSector2.SelectedItem) == Convert.ToInt16(this.cbExtendSector2.SelectedItem))
+                        {
+                            MessageBox.Show("明码扩展区2不能与宾客卡扩展区2相同");
+                            return;
+                        }
+                    }
+                    if (Convert.ToInt16(this.cbPubDoorSector.SelectedItem) != 0)
+                    {
+                        if (Convert.ToInt16(this.cbPubDoorSector.SelectedItem) == Convert.ToInt16(this.cbExtendSector1.SelectedItem))
+                        {
+                            MessageBox.Show("公共门扇区不能与宾客卡扩展区1相同");
+                            return;
+                        }
+                        if (Convert.ToInt16(this.cbPubDoorSector.SelectedItem) == Convert.ToInt16(this.cbExtendSector2.SelectedItem))
+                        {
+                            MessageBox.Show("公共门扇区不能与宾客卡扩展区2相同");
+                            return;
+                        }
+                    }
+                    if (Convert.ToInt16(this.cbExtendSector1.SelectedItem) != 0)
+                    {
+                        if (Convert.ToInt16(this.cbExtendSector1.SelectedItem) == Convert.ToInt16(this.cbExtendSector2.SelectedItem))
+                        {
+                            MessageBox.Show("宾客卡扩展区1不能与宾客卡扩展区2相同");
+                            return;
+                        }
+                    }
+                    if ((((Convert.ToInt16(this.cbLiftSector1.SelectedItem) != 0) || (Convert.ToInt16(this.cbLiftSector2.Text) != 0)) || ((Convert.ToInt16(this.cbLiftSector3.Text) != 0) || (Convert.ToInt16(this.cbLiftSector4.Text) != 0))) || ((Convert.ToInt16(this.cbLiftSector5.Text) != 0) || (Convert.ToInt16(this.cbLiftSector6.Text) != 0)))
+                    {
+                        if ((((Convert.ToInt16(this.cbLiftSector1.Text) == 0) || (Convert.ToInt16(this.cbLiftSector2.Text) == 0)) || ((Convert.ToInt16(this.cbLiftSector3.Text) == 0) || (Convert.ToInt16(this.cbLiftSector4.Text) == 0))) || ((Convert.ToInt16(this.cbLiftSector5.Text) == 0) || (Convert.ToInt16(this.cbLiftSector6.Text) == 0)))
+                        {
+                            MessageBox.Show("要使用电梯时，必须开启全部6个区");
+                            return;
+                        }
+                    }
+                    short errcode = this.LV4_SetAuthCode(ref sBuf[0], Convert.ToInt16(this.cbWorkSector.SelectedItem), Convert.ToInt16(this.cbShowSectorMain.SelectedItem), Convert.ToInt16(this.cbShowSector1.SelectedItem), Convert.ToInt16(this.cbShowSector2.SelectedItem), Convert.ToInt16(this.cbPubDoorSector.SelectedItem), Convert.ToInt16(this.cbExtendSector1.SelectedItem), Convert.ToInt16(this.cbExtendSector2.SelectedItem), Convert.ToInt16(this.cbLiftSector1.SelectedItem), Convert.ToInt16(this.cbLiftSector2.SelectedItem), Convert.ToInt16(this.cbLiftSector3.SelectedItem), Convert.ToInt16(this.cbLiftSector4.SelectedItem), Convert.ToInt16(this.cbLiftSector5.SelectedItem), Convert.ToInt16(this.cbLiftSector6.SelectedItem), Convert.ToInt16(this.cbParkSector.SelectedItem));
+                    if (errcode != 0)
+                    {
+                        MessageBox.Show("Error Code: " + errcode.ToString());
+                    }
+                    else
+                    {
+                        this.cbWorkSector.Enabled = false;
+                        this.cbShowSectorMain.Enabled = false;
+                        this.cbShowSector1.Enabled = false;
+                        this.cbShowSector2.Enabled = false;
+                        this.cbPubDoorSector.Enabled = false;
+                        this.cbExtendSector1.Enabled = false;
+                        this.cbExtendSector2.Enabled = false;
+                        this.cbLiftSector1.Enabled = false;
+                        this.cbLiftSector2.Enabled = false;
+                        this.cbLiftSector3.Enabled = false;
+                        this.cbLiftSector4.Enabled = false;
+                        this.cbLiftSector5.Enabled = false;
+                        this.cbLiftSector6.Enabled = false;
+                        this.cbParkSector.Enabled = false;
+                        if ((this.cbPubDoorSector.SelectedIndex != 0) && (((num2 == 5) || (num2 == 6)) || (num2 == 8)))
+                        {
+                            for (short i = 0x79; i <= 480; i = (short) (i + 1))
+                            {
+                                this.clbPubDoor.Items.Add(i);
+                            }
+                        }
+                        if (Convert.ToInt16(this.cbExtendSector1.SelectedItem) == 0)
+                        {
+                            this.numExtRoomAmt.Enabled = false;
+                            this.groupBoxExtRoom.Enabled = false;
+                        }
+                        else
+                        {
+                            this.numExtRoomAmt.Enabled = true;
+                            this.groupBoxExtRoom.Enabled = true;
+                            this.numExtRoomAmt.Maximum = 3M;
+                            this.numSequenceNO.Maximum = 3M;
+                            if (Convert.ToInt16(this.cbExtendSector2.SelectedItem) != 0)
+                            {
+                                this.numExtRoomAmt.Maximum = 6M;
+                                this.numSequenceNO.Maximum = 6M;
+                            }
+                        }
+                        if (Convert.ToInt16(this.cbLiftSector6.Text) != 0)
+                        {
+                            this.groupBoxLift.Enabled = true;
+                        }
+                        else
+                        {
+                            this.groupBoxLift.Enabled = false;
+                        }
+                        if (Convert.ToInt16(this.cbParkSector.Text) != 0)
+                        {
+                            this.groupBoxPark.Enabled = true;
+                        }
+                        else
+                        {
+                            this.groupBoxPark.Enabled = false;
+                        }
+                        this.panelMain.Enabled = true;
+                        this.btnCheckIssuer.Enabled = true;
+                        this.btnCompareReg.Enabled = true;
+                        this.LV4_BeepOk();
+                    }
+                }
+            }
+        }
+
+        private void btnChiefCard_Click(object sender, EventArgs e)
+        {
+            short errcode = this.LV4_IssueChiefCard();
+            if (errcode != 0)
+            {
+                MessageBox.Show("Error Code: " + errcode.ToString());
+            }
+            else
+            {
+                this.LV4_BeepOk();
+            }
+        }
+
+        private void btnReadCard_Click(object sender, EventArgs e)
+        {
+            byte num;
+            byte[] pbuf = new byte[0x1388];
+            num = 0;
+            short errcode = this.LV4_ReadCardInfo(1, ref num, ref pbuf[0]);
+            if (errcode != 0)
+            {
+                MessageBox.Show("Error Code: " + errcode.ToString());
+            }
+            else
+            {
+                this.LV4_BeepOk();
+                string str = Encoding.Default.GetString(pbuf);
+                this.txtCardInfo.Text = str;
+            }
+        }
+
+        private void btnReadCardID_Click(object sender, EventArgs e)
+        {
+            byte[] pCardID = new byte[8];
+            short num = this.LV4_ReadCardID(ref pCardID[0]);
+            if (num != 0)
+            {
+                MessageBox.Show("Error Code: " + num.ToString());
+            }
+            else
+            {
+                this.LV4_BeepOk();
+                string str = "卡号: " + Encoding.Default.GetString(pCardID);
+                MessageBox.Show(str);
+            }
+        }
+
+        private void btnRecycleCard_Click(object sender, EventArgs e)
+        {
+            short errcode = this.LV4_IssueBlankCard();
+            if (errcode != 0)
+            {
+                MessageBox.Show("Error Code: " + errcode.ToString());
+            }
+            else
+            {
+                this.LV4_BeepOk();
+            }
+        }
+
+        private void btnIssueGuestCard_Click(object sender, EventArgs e)
+        {
+            byte[] pfloor = new byte[4];
+            byte[] psuite = new byte[8];
+            short[] ppubdoor = new short[(this.clbPubDoor.CheckedIndices.Count + 1)];
+            byte[] pop = new byte[3];
+            byte[] pvalidate = new byte[12];
+            byte[] pinvalidate = new byte[12];
+            DateTime time = this.datePickerStartMain.Value.Date + this.timePickerStartMain.Value.TimeOfDay;
+            string s = time.ToString("yyyyMMddHHmm");
+            for (int i = 0; i < pvalidate.Length; i++)
+            {
+                pvalidate[i] = Encoding.ASCII.GetBytes(s)[i];
+            }
+            DateTime time2 = this.datePickerEndMain.Value.Date + this.timePickerEndMain.Value.TimeOfDay;
+            string str2 = time2.ToString("yyyyMMddHHmm");
+            for (int j = 0; j < pinvalidate.Length; j++)
+            {
+                pinvalidate[j] = Encoding.ASCII.GetBytes(str2)[j];
+            }
+            byte[] pflag = new byte[11];
+            if (Convert.ToInt16(this.cbLiftSector1.SelectedItem) != 0)
+            {
+                if (!this.SetLift)
+                {
+                    MessageBox.Show("开启了电梯区但尚未设置电梯数据");
+                    return;
+                }
+            }
+            if (Convert.ToInt16(this.cbParkSector.SelectedItem) != 0)
+            {
+                if (!this.SetPark)
+                {
+                    MessageBox.Show("开启了停车场区但尚未设置停车场数据");
+                    return;
+                }
+            }
+            pfloor[0] = (byte) this.numAreaMain.Value;
+            pfloor[1] = (byte) this.numBuildingMain.Value;
+            pfloor[2] = (byte) this.numFloorMain.Value;
+            pfloor[3] = (byte) this.numRoomMain.Value;
+            for (int k = 0; k < psuite.Length; k++)
+            {
+                psuite[k] = 0;
+            }
+            for (int m = 0; m < this.clbSuiteMain.CheckedIndices.Count; m++)
+            {
+                psuite[this.clbSuiteMain.CheckedIndices[m]] = 1;
+            }
+            int num6 = 0;
+            foreach (object obj2 in this.clbPubDoor.CheckedItems)
+            {
+                ppubdoor[num6] = Convert.ToInt16(obj2);
+                num6++;
+            }
+            ppubdoor[this.clbPubDoor.CheckedIndices.Count] = 0;
+            pop[0] = (byte) this.numOption1.Value;
+            pop[1] = (byte) this.numOption2.Value;
+            pop[2] = (byte) this.numOption3.Value;
+            if (this.chkDeadboltMain.Checked)
+            {
+                pflag[0] = 1;
+            }
+            else
+            {
+                pflag[0] = 0;
+            }
+            if (this.chkAirConditionMain.Checked)
+            {
+                pflag[1] = 0;
+            }
+            else
+            {
+                pflag[1] = 1;
+            }
+            if (this.chkCofferMain.Checked)
+            {
+                pflag[2] = 1;
+            }
+            else
+            {
+                pflag[2] = 0;
+            }
+            if (this.chkPassageModeMain.Checked)
+            {
+                pflag[3] = 1;
+            }
+            else
+            {
+                pflag[3] = 0;
+            }
+            if (this.chkReplaceStateMain.Checked)
+            {
+                pflag[4] = 1;
+            }
+            else
+            {
+                pflag[4] = 0;
+            }
+            if (this.chkSetBlockMain.Checked)
+            {
+                pflag[5] = 1;
+            }
+            else
+            {
+                pflag[5] = 0;
+            }
+            pflag[6] = Convert.ToByte((int) (this.cbOperatingRange.SelectedIndex + 1));
+            if (this.radEnhanced.Checked)
+            {
+                pflag[7] = 1;
+            }
+            else
+            {
+                pflag[7] = 0;
+            }
+            if (this.chkWriteBackRoom.Checked)
+            {
+                pflag[8] = 1;
+            }
+            else
+            {
+                pflag[8] = 0;
+            }
+            if (this.chkWriteBackPubDoor.Checked)
+            {
+                pflag[9] = 1;
+            }
+            else
+            {
+                pflag[9] = 0;
+            }
+            if (this.chkWeekMain.Checked)
+            {
+                pflag[10] = 1;
+            }
+            else
+            {
+                pflag[10] = 0;
+            }
+            byte[] pweek = new byte[7];
+            for (int n = 0; n < pweek.Length; n++)
+            {
+                pweek[n] = 0;
+            }
+            for (int num9 = 0; num9 < this.clbWeekMain.CheckedIndices.Count; num9++)
+            {
+                pweek[this.clbWeekMain.CheckedIndices[num9]] = 1;
+            }
+            short errcode = this.LV4_IssueGuestCard(ref pfloor[0], ref psuite[0], ref ppubdoor[0], ref pop[0], ref pvalidate[0], ref pinvalidate[0], ref pflag[0], ref pweek[0], (short) this.numExtRoomAmt.Value);
+            if (errcode != 0)
+            {
+                MessageBox.Show("Error Code: " + errcode.ToString());
+            }
+            else
+            {
+                this.SetLift = false;
+                this.SetPark = false;
+                this.LV4_BeepOk();
+                this.numSequenceNO.Value = 1M;
+                this.numExtRoomAmt.Value = 0M;
+            }
+        }
+
+        private void btnSetGuestCardExtData_Click(object sender, EventArgs e)
+        {
+            byte[] pfloor = new byte[4];
+            byte[] psuite = new byte[8];
+            byte[] pinvalidate = new byte[12];
+            DateTime time = this.datePickerStartExt.Value.Date + this.timePickerStartExt.Value.TimeOfDay;
+            string s = time.ToString("yyyyMMddHHmm");
+            for (int i = 0; i < pinvalidate.Length; i++)
+            {
+                pinvalidate[i] = Encoding.ASCII.GetBytes(s)[i];
+            }
+            byte[] pflag = new byte[6];
+            pfloor[0] = (byte) this.numAreaExt.Value;
+            pfloor[1] = (byte) this.numBuildingExt.Value;
+            pfloor[2] = (byte) this.numFloorExt.Value;
+            pfloor[3] = (byte) this.numRoomExt.Value;
+            for (int j = 0; j < psuite.Length; j++)
+            {
+                psuite[j] = 0;
+            }
+            for (int k = 0; k < this.clbSuiteExt.CheckedIndices.Count; k++)
+            {
+                psuite[this.clbSuiteExt.CheckedIndices[k]] = 1;
+            }
+            if (this.chkDeadboltExt.Checked)
+            {
+                pflag[0] = 1;
+            }
+            else
+            {
+                pflag[0] = 0;
+            }
+            if (this.chkAirConditionExt.Checked)
+            {
+                pflag[1] = 0;
+            }
+            else
+            {
+                pflag[1] = 1;
+            }
+            if (this.chkCofferExt.Checked)
+            {
+                pflag[2] = 1;
+            }
+            else
+            {
+                pflag[2] = 0;
+            }
+            if (this.chkPassageModeExt.Checked)
+            {
+                pflag[3] = 1;
+            }
+            else
+            {
+                pflag[3] = 0;
+            }
+            if (this.chkReplaceStateExt.Checked)
+            {
+                pflag[4] = 1;
+            }
+            else
+            {
+                pflag[4] = 0;
+            }
+            if (this.chkSetBlockExt.Checked)
+            {
+                pflag[5] = 1;
+            }
+            else
+            {
+                pflag[5] = 0;
+            }
+            short errcode = this.LV4_SetGuestCardExtData(ref pfloor[0], ref psuite[0], ref pinvalidate[0], ref pflag[0], (short) this.numSequenceNO.Value);
+            if (errcode != 0)
+            {
+                MessageBox.Show("Error Code: " + errcode.ToString());
+            }
+            else
+            {
+                this.LV4_BeepOk();
+                if ((this.numSequenceNO.Value + 1M) <= this.numSequenceNO.Maximum)
+                {
+                    this.numSequenceNO.Value = this.numSequenceNO.Value + 1M;
+                }
+                if ((this.numExtRoomAmt.Value + 1M) <= this.numExtRoomAmt.Maximum)
+                {
+                    this.numExtRoomAmt.Value = this.numExtRoomAmt.Value + 1M;
+                }
+            }
+        }
+
+        private void btnReadRoomStruct_Click(object sender, EventArgs e)
+        {
+            short errcode = this.LV4_ReadRoomStructure();
+            if (errcode != 0)
+            {
+                MessageBox.Show("Error Code: " + errcode.ToString());
+            }
+            else
+            {
+                this.btnReadRoomStruct.Enabled = false;
+                this.btnGuestCardByName.Enabled = true;
+                this.btnSetGuestCardExtByName.Enabled = true;
+            }
+        }
+
+        private void btnGuestCardByName_Click(object sender, EventArgs e)
+        {
+            byte[] pRoomName = new byte[30];
+            byte[] psuite = new byte[8];
+            short[] ppubdoor = new short[(this.clbPubDoor.CheckedIndices.Count + 1)];
+            byte[] pop = new byte[3];
+            byte[] pvalidate = new byte[12];
+            byte[] pinvalidate = new byte[12];
+            DateTime time = this.datePickerStartMain.Value.Date + this.timePickerStartMain.Value.TimeOfDay;
+            string s = time.ToString("yyyyMMddHHmm");
+            for (int i = 0; i < pvalidate.Length; i++)
+            {
+                pvalidate[i] = Encoding.ASCII.GetBytes(s)[i];
+            }
+            DateTime time2 = this.datePickerEndMain.Value.Date + this.timePickerEndMain.Value.TimeOfDay;
+            string str2 = time2.ToString("yyyyMMddHHmm");
+            for (int j = 0; j < pinvalidate.Length; j++)
+            {
+                pinvalidate[j] = Encoding.ASCII.GetBytes(str2)[j];
+            }
+            byte[] pflag = new byte[11];
+            if (Convert.ToInt16(this.cbLiftSector1.SelectedItem) != 0)
+            {
+                if (!this.SetLift)
+                {
+                    MessageBox.Show("开启了电梯区但尚未设置电梯数据");
+                    return;
+                }
+            }
+            if (Convert.ToInt16(this.cbParkSector.SelectedItem) != 0)
+            {
+                if (!this.SetPark)
+                {
+                    MessageBox.Show("开启了停车场区但尚未设置停车场数据");
+                    return;
+                }
+            }
+            if (Encoding.Default.GetBytes(this.txtRoomNameMain.Text).Length > 30)
+            {
+                MessageBox.Show("房间名过长!");
+            }
+            else
+            {
+                for (int k = 0; k < Encoding.Default.GetBytes(this.txtRoomNameMain.Text).Length; k++)
+                {
+                    pRoomName[k] = Encoding.Default.GetBytes(this.txtRoomNameMain.Text)[k];
+                }
+                for (int m = 0; m < psuite.Length; m++)
+                {
+                    psuite[m] = 0;
+                }
+                for (int n = 0; n < this.clbSuiteMain.CheckedIndices.Count; n++)
+                {
+                    psuite[this.clbSuiteMain.CheckedIndices[n]] = 1;
+                }
+                int num7 = 0;
+                foreach (object obj2 in this.clbPubDoor.CheckedItems)
+                {
+                    ppubdoor[num7] = Convert.ToInt16(obj2);
+                    num7++;
+                }
+                ppubdoor[this.clbPubDoor.CheckedIndices.Count] = 0;
+                pop[0] = (byte) this.numOption1.Value;
+                pop[1] = (byte) this.numOption2.Value;
+                pop[2] = (byte) this.numOption3.Value;
+                if (this.chkDeadboltMain.Checked)
+                {
+                    pflag[0] = 1;
+                }
+                else
+                {
+                    pflag[0] = 0;
+                }
+                if (this.chkAirConditionMain.Checked)
+                {
+                    pflag[1] = 0;
+                }
+                else
+                {
+                    pflag[1] = 1;
+                }
+                if (this.chkCofferMain.Checked)
+                {
+                    pflag[2] = 1;
+                }
+                else
+                {
+                    pflag[2] = 0;
+                }
+                if (this.chkPassageModeMain.Checked)
+                {
+                    pflag[3] = 1;
+                }
+                else
+                {
+                    pflag[3] = 0;
+                }
+                if (this.chkReplaceStateMain.Checked)
+                {
+                    pflag[4] = 1;
+                }
+                else
+                {
+                    pflag[4] = 0;
+                }
+                if (this.chkSetBlockMain.Checked)
+                {
+                    pflag[5] = 1;
+                }
+                else
+                {
+                    pflag[5] = 0;
+                }
+                pflag[6] = Convert.ToByte((int) (this.cbOperatingRange.SelectedIndex + 1));
+                if (this.radEnhanced.Checked)
+                {
+                    pflag[7] = 1;
+                }
+                else
+                {
+                    pflag[7] = 0;
+                }
+                if (this.chkWriteBackRoom.Checked)
+                {
+                    pflag[8] = 1;
+                }
+                else
+                {
+                    pflag[8] = 0;
+                }
+                if (this.chkWriteBackPubDoor.Checked)
+                {
+                    pflag[9] = 1;
+                }
+                else
+                {
+                    pflag[9] = 0;
+                }
+                if (this.chkWeekMain.Checked)
+                {
+                    pflag[10] = 1;
+                }
+                else
+                {
+                    pflag[10] = 0;
+                }
+                byte[] pweek = new byte[7];
+                for (int num8 = 0; num8 < pweek.Length; num8++)
+                {
+                    pweek[num8] = 0;
+                }
+                for (int num9 = 0; num9 < this.clbWeekMain.CheckedIndices.Count; num9++)
+                {
+                    pweek[this.clbWeekMain.CheckedIndices[num9]] = 1;
+                }
+                short errcode = this.LV4_GuestCardByName(ref pRoomName[0], ref psuite[0], ref ppubdoor[0], ref pop[0], ref pvalidate[0], ref pinvalidate[0], ref pflag[0], ref pweek[0], (short) this.numExtRoomAmt.Value);
+                if (errcode != 0)
+                {
+                    MessageBox.Show("Error Code: " + errcode.ToString());
+                }
+                else
+                {
+                    this.SetLift = false;
+                    this.SetPark = false;
+                    this.LV4_BeepOk();
+                    this.numSequenceNO.Value = 1M;
+                    this.numExtRoomAmt.Value = 0M;
+                }
+            }
+        }
+    }
+}
