@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 
@@ -6,6 +7,71 @@ namespace TorreVia
 {
     public partial class Form1 : Form
     {
+        private bool SetLift = false; // 已设置电梯数据
+        private bool SetPark = false; // 已设置停车场数据
+
+        [DllImport("LV4.dll")] static extern short LV4_InitSystem(short lockType);
+        [DllImport("LV4.dll")] static extern short LV4_FreeSystem();
+        [DllImport("LV4.dll")] static extern short LV4_BeepOk();
+        [DllImport("LV4.dll")] static extern short LV4_SetAuthCode(ref byte authCode, short workSector, short showSectorMain, short showSector1, short showSector2, short pubDoorSector, short extendSector1, short extendSector2, short liftSector1, short liftSector2, short liftSector3, short liftSector4, short liftSector5, short liftSector6, short parkSector);
+        [DllImport("LV4.dll")] static extern short LV4_IssueGuestCard(ref byte floor, ref byte suite, ref short pubDoor, ref byte option, ref byte validDate, ref byte invalidDate, ref byte flag, ref byte week, short extAmt);
+        [DllImport("LV4.dll")] static extern short LV4_GuestCardByName(ref byte roomName, ref byte suite, ref short pubDoor, ref byte option, ref byte validDate, ref byte invalidDate, ref byte flag, ref byte week, short extAmt);
+        [DllImport("LV4.dll")] static extern short LV4_SetGuestCardExtData(ref byte floor, ref byte suite, ref byte invalidDate, ref byte flag, short seq);
+        [DllImport("LV4.dll")] static extern short LV4_SetGuestCardExtByName(ref byte roomName, ref byte suite, ref byte invalidDate, ref byte flag, short seq);
+        [DllImport("LV4.dll")] static extern short LV4_IssueChiefCard();
+        [DllImport("LV4.dll")] static extern short LV4_IssueBlankCard();
+        [DllImport("LV4.dll")] static extern short LV4_ReadCardInfo(short cardType, ref byte num, ref byte info);
+        [DllImport("LV4.dll")] static extern short LV4_ReadCardID(ref byte cardID);
+        [DllImport("LV4.dll")] static extern short LV4_ReadRoomStructure();
+        [DllImport("LV4.dll")] static extern short LV4_FreeRoomStructure();
+        [DllImport("LV4.dll")] static extern short LV4_WriteData(ref byte data, ref byte key, short sector);
+        [DllImport("LV4.dll")] static extern short LV4_ReadData(ref byte data, ref byte key, short sector);
+        [DllImport("LV4.dll")] static extern short LV4_WriteKey(ref byte oldKey, ref byte newKey, short sector);
+        [DllImport("LV4.dll")] static extern short LV4_SetLift_FloorData(ref byte liftData, ref byte deviceNO, short timeLimit);
+        [DllImport("LV4.dll")] static extern short LV4_SetParkData(ref byte issueDate, ref byte startTime, ref byte endTime, ref byte floorData, ref byte timeLimit, ref byte week);
+        [DllImport("LV4.dll")] static extern short LV4_CheckIssuer();
+        [DllImport("LV4.dll")] static extern short LV4_CompareRegCode(ref byte regCode, ref byte machineCode);
+        [DllImport("LV4.dll")] static extern short LV4_M1_IssueComplete(short place);
+        [DllImport("LV4.dll")] static extern short LV4_M1_CheckCardPlace(ref short cardStatus);
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            ComboBox[] SectorLists = { cbWorkSector, cbShowSectorMain, cbShowSector1, cbShowSector2, cbPubDoorSector, cbExtendSector1, cbExtendSector2, cbLiftSector1, cbLiftSector2, cbLiftSector3, cbLiftSector4, cbLiftSector5, cbLiftSector6, cbParkSector, cbWriteReadSector };
+            foreach (ComboBox cb in SectorLists) // 扇区号为0表示不使用, 工作扇区与读写扇区不能为0
+            {
+                if (cb.Items.Count == 0 && cb != cbWorkSector && cb != cbWriteReadSector) cb.Items.Add("0");
+                for (int i = 1; i <= 15; i++) cb.Items.Add(i.ToString());
+            }
+            foreach (ComboBox cb in SectorLists) cb.SelectedIndex = 0;
+            cbLockType.SelectedIndex = 1; // MF1
+            cbOperatingRange.SelectedIndex = 0;
+            groupBoxInit.Enabled = false;
+            panelMain.Enabled = false;
+            btnCheckIssuer.Enabled = false;
+            btnCompareReg.Enabled = false;
+            btnGuestCardByName.Enabled = false;
+            btnSetGuestCardExtByName.Enabled = false;
+            groupBoxEnhanced.Enabled = radEnhanced.Checked;
+        }
+
+        private void btnInit_Click(object sender, EventArgs e)
+        {
+            short ret = LV4_InitSystem((short)(cbLockType.SelectedIndex + 4));
+            if (ret != 0)
+                MessageBox.Show("Error Code: " + ret);
+            else
+            {
+                LV4_BeepOk();
+                cbLockType.Enabled = false;
+                groupBoxInit.Enabled = true;
+            }
+        }
+
         #region GuestCard
 
         private void btnSetGuestCardExtByName_Click(object sender, EventArgs e) // 根据房间名赋予宾客扩展卡

@@ -157,7 +157,7 @@ namespace TorreVia
                             return;
                         }
                     }
-                    short errcode = this.LV4_SetAuthCode(ref sBuf[0], Convert.ToInt16(this.cbWorkSector.SelectedItem), Convert.ToInt16(this.cbShowSectorMain.SelectedItem), Convert.ToInt16(this.cbShowSector1.SelectedItem), Convert.ToInt16(this.cbShowSector2.SelectedItem), Convert.ToInt16(this.cbPubDoorSector.SelectedItem), Convert.ToInt16(this.cbExtendSector1.SelectedItem), Convert.ToInt16(this.cbExtendSector2.SelectedItem), Convert.ToInt16(this.cbLiftSector1.SelectedItem), Convert.ToInt16(this.cbLiftSector2.SelectedItem), Convert.ToInt16(this.cbLiftSector3.SelectedItem), Convert.ToInt16(this.cbLiftSector4.SelectedItem), Convert.ToInt16(this.cbLiftSector5.SelectedItem), Convert.ToInt16(this.cbLiftSector6.SelectedItem), Convert.ToInt16(this.cbParkSector.SelectedItem));
+                    short errcode = LV4_SetAuthCode(ref sBuf[0], Convert.ToInt16(this.cbWorkSector.SelectedItem), Convert.ToInt16(this.cbShowSectorMain.SelectedItem), Convert.ToInt16(this.cbShowSector1.SelectedItem), Convert.ToInt16(this.cbShowSector2.SelectedItem), Convert.ToInt16(this.cbPubDoorSector.SelectedItem), Convert.ToInt16(this.cbExtendSector1.SelectedItem), Convert.ToInt16(this.cbExtendSector2.SelectedItem), Convert.ToInt16(this.cbLiftSector1.SelectedItem), Convert.ToInt16(this.cbLiftSector2.SelectedItem), Convert.ToInt16(this.cbLiftSector3.SelectedItem), Convert.ToInt16(this.cbLiftSector4.SelectedItem), Convert.ToInt16(this.cbLiftSector5.SelectedItem), Convert.ToInt16(this.cbLiftSector6.SelectedItem), Convert.ToInt16(this.cbParkSector.SelectedItem));
                     if (errcode != 0)
                     {
                         MessageBox.Show("Error Code: " + errcode.ToString());
@@ -221,7 +221,7 @@ namespace TorreVia
                         this.panelMain.Enabled = true;
                         this.btnCheckIssuer.Enabled = true;
                         this.btnCompareReg.Enabled = true;
-                        this.LV4_BeepOk();
+                        LV4_BeepOk();
                     }
                 }
             }
@@ -229,14 +229,14 @@ namespace TorreVia
 
         private void btnChiefCard_Click(object sender, EventArgs e)
         {
-            short errcode = this.LV4_IssueChiefCard();
+            short errcode = LV4_IssueChiefCard();
             if (errcode != 0)
             {
                 MessageBox.Show("Error Code: " + errcode.ToString());
             }
             else
             {
-                this.LV4_BeepOk();
+                LV4_BeepOk();
             }
         }
 
@@ -245,14 +245,14 @@ namespace TorreVia
             byte num;
             byte[] pbuf = new byte[0x1388];
             num = 0;
-            short errcode = this.LV4_ReadCardInfo(1, ref num, ref pbuf[0]);
+            short errcode = LV4_ReadCardInfo(1, ref num, ref pbuf[0]);
             if (errcode != 0)
             {
                 MessageBox.Show("Error Code: " + errcode.ToString());
             }
             else
             {
-                this.LV4_BeepOk();
+                LV4_BeepOk();
                 string str = Encoding.Default.GetString(pbuf);
                 this.txtCardInfo.Text = str;
             }
@@ -261,14 +261,14 @@ namespace TorreVia
         private void btnReadCardID_Click(object sender, EventArgs e)
         {
             byte[] pCardID = new byte[8];
-            short num = this.LV4_ReadCardID(ref pCardID[0]);
+            short num = LV4_ReadCardID(ref pCardID[0]);
             if (num != 0)
             {
                 MessageBox.Show("Error Code: " + num.ToString());
             }
             else
             {
-                this.LV4_BeepOk();
+                LV4_BeepOk();
                 string str = "卡号: " + Encoding.Default.GetString(pCardID);
                 MessageBox.Show(str);
             }
@@ -276,14 +276,14 @@ namespace TorreVia
 
         private void btnRecycleCard_Click(object sender, EventArgs e)
         {
-            short errcode = this.LV4_IssueBlankCard();
+            short errcode = LV4_IssueBlankCard();
             if (errcode != 0)
             {
                 MessageBox.Show("Error Code: " + errcode.ToString());
             }
             else
             {
-                this.LV4_BeepOk();
+                LV4_BeepOk();
             }
         }
 
@@ -436,7 +436,7 @@ namespace TorreVia
             {
                 pweek[this.clbWeekMain.CheckedIndices[num9]] = 1;
             }
-            short errcode = this.LV4_IssueGuestCard(ref pfloor[0], ref psuite[0], ref ppubdoor[0], ref pop[0], ref pvalidate[0], ref pinvalidate[0], ref pflag[0], ref pweek[0], (short) this.numExtRoomAmt.Value);
+            short errcode = LV4_IssueGuestCard(ref pfloor[0], ref psuite[0], ref ppubdoor[0], ref pop[0], ref pvalidate[0], ref pinvalidate[0], ref pflag[0], ref pweek[0], (short) this.numExtRoomAmt.Value);
             if (errcode != 0)
             {
                 MessageBox.Show("Error Code: " + errcode.ToString());
@@ -445,7 +445,7 @@ namespace TorreVia
             {
                 this.SetLift = false;
                 this.SetPark = false;
-                this.LV4_BeepOk();
+                LV4_BeepOk();
                 this.numSequenceNO.Value = 1M;
                 this.numExtRoomAmt.Value = 0M;
             }
@@ -523,14 +523,14 @@ namespace TorreVia
             {
                 pflag[5] = 0;
             }
-            short errcode = this.LV4_SetGuestCardExtData(ref pfloor[0], ref psuite[0], ref pinvalidate[0], ref pflag[0], (short) this.numSequenceNO.Value);
+            short errcode = LV4_SetGuestCardExtData(ref pfloor[0], ref psuite[0], ref pinvalidate[0], ref pflag[0], (short) this.numSequenceNO.Value);
             if (errcode != 0)
             {
                 MessageBox.Show("Error Code: " + errcode.ToString());
             }
             else
             {
-                this.LV4_BeepOk();
+                LV4_BeepOk();
                 if ((this.numSequenceNO.Value + 1M) <= this.numSequenceNO.Maximum)
                 {
                     this.numSequenceNO.Value = this.numSequenceNO.Value + 1M;
@@ -544,7 +544,7 @@ namespace TorreVia
 
         private void btnReadRoomStruct_Click(object sender, EventArgs e)
         {
-            short errcode = this.LV4_ReadRoomStructure();
+            short errcode = LV4_ReadRoomStructure();
             if (errcode != 0)
             {
                 MessageBox.Show("Error Code: " + errcode.ToString());
@@ -712,7 +712,7 @@ namespace TorreVia
                 {
                     pweek[this.clbWeekMain.CheckedIndices[num9]] = 1;
                 }
-                short errcode = this.LV4_GuestCardByName(ref pRoomName[0], ref psuite[0], ref ppubdoor[0], ref pop[0], ref pvalidate[0], ref pinvalidate[0], ref pflag[0], ref pweek[0], (short) this.numExtRoomAmt.Value);
+                short errcode = LV4_GuestCardByName(ref pRoomName[0], ref psuite[0], ref ppubdoor[0], ref pop[0], ref pvalidate[0], ref pinvalidate[0], ref pflag[0], ref pweek[0], (short) this.numExtRoomAmt.Value);
                 if (errcode != 0)
                 {
                     MessageBox.Show("Error Code: " + errcode.ToString());
@@ -721,7 +721,7 @@ namespace TorreVia
                 {
                     this.SetLift = false;
                     this.SetPark = false;
-                    this.LV4_BeepOk();
+                    LV4_BeepOk();
                     this.numSequenceNO.Value = 1M;
                     this.numExtRoomAmt.Value = 0M;
                 }
