@@ -66,6 +66,13 @@ namespace TorreVia.Tests
                 Assert.True(ui.Get<GroupBox>("groupBoxExtRoom").Enabled);
                 Assert.True(ui.Get<GroupBox>("groupBoxLift").Enabled);
                 Assert.True(ui.Get<GroupBox>("groupBoxPark").Enabled);
+
+                // set up again for a lock type without those doors: none of them stays
+                Assert.Null(ui.Click("btnRelease"));
+                ui.Select("cbLockType", "RF57");
+                Assert.Null(ui.Click("btnInit"));
+                Assert.Null(ui.Authorise());
+                Assert.Equal(8, doors.Items.Count);
             }
         }
 
@@ -110,6 +117,15 @@ namespace TorreVia.Tests
                 Assert.Contains("Extension room 1: 1-1-1-7,", card);
                 Assert.Contains("Extension room 2: 1-1-1-8,", card);
                 Assert.DoesNotContain("Extension room 3", card);
+
+                // a release drops the extension rooms the encoder held, and the count with them
+                ui.Number("numRoomExt", 9);
+                Assert.Null(ui.Click("btnSetGuestCardExtData"));
+                Assert.Null(ui.Click("btnRelease"));
+                Assert.Null(ui.Click("btnInit"));
+                Assert.Null(ui.Authorise());
+                Assert.Equal(0, ui.Get<NumericUpDown>("numExtRoomAmt").Value);
+                Assert.Equal(1, ui.Get<NumericUpDown>("numSequenceNO").Value);
             }
         }
 
@@ -159,6 +175,14 @@ namespace TorreVia.Tests
                 Assert.Contains("Lift: devices 4 0 0, time limit 0, lift/floors: 0/0,0,0 3/9,0,0 0/0,0,0", card);
                 Assert.Contains("parks 01000000000000000000000000000000, privileges 0100,", card);
 
+                Assert.Equal("开启了电梯区但尚未设置电梯数据", ui.Click("btnIssueGuestCard"));
+
+                // a release drops the lift and parking data the encoder held
+                Assert.Null(ui.Click("btnLift"));
+                Assert.Null(ui.Click("btnPark"));
+                Assert.Null(ui.Click("btnRelease"));
+                Assert.Null(ui.Click("btnInit"));
+                Assert.Null(ui.Authorise());
                 Assert.Equal("开启了电梯区但尚未设置电梯数据", ui.Click("btnIssueGuestCard"));
             }
         }

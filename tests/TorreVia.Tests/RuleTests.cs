@@ -36,6 +36,8 @@ namespace TorreVia.Tests
                 Assert.False(ui.Get<Panel>("panelMain").Enabled);
                 Assert.Null(ui.Authorise("cbLiftSector6", "10"));
                 Assert.True(ui.Get<GroupBox>("groupBoxLift").Enabled);
+                ui.Text("cbLiftSector6", ""); // a list's text cleared by hand
+                Assert.Null(ui.Authorise());
             }
         }
 

@@ -202,6 +202,10 @@ namespace TorreVia
         private void btnRelease_Click(object sender, EventArgs e)
         {
             LV4_FreeSystem();
+            SetLift = false; // 释放后电梯、停车场及扩展房数据须重新设置
+            SetPark = false;
+            numSequenceNO.Value = 1;
+            numExtRoomAmt.Value = 0;
             if (btnReadRoomStruct.Enabled == false)
             {
                 LV4_FreeRoomStructure();

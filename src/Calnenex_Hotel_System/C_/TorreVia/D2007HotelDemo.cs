@@ -149,9 +149,9 @@ namespace TorreVia
                             return;
                         }
                     }
-                    if ((((Convert.ToInt16(this.cbLiftSector1.SelectedItem) != 0) || (Convert.ToInt16(this.cbLiftSector2.Text) != 0)) || ((Convert.ToInt16(this.cbLiftSector3.Text) != 0) || (Convert.ToInt16(this.cbLiftSector4.Text) != 0))) || ((Convert.ToInt16(this.cbLiftSector5.Text) != 0) || (Convert.ToInt16(this.cbLiftSector6.Text) != 0)))
+                    if ((((Convert.ToInt16(this.cbLiftSector1.SelectedItem) != 0) || (Convert.ToInt16(this.cbLiftSector2.SelectedItem) != 0)) || ((Convert.ToInt16(this.cbLiftSector3.SelectedItem) != 0) || (Convert.ToInt16(this.cbLiftSector4.SelectedItem) != 0))) || ((Convert.ToInt16(this.cbLiftSector5.SelectedItem) != 0) || (Convert.ToInt16(this.cbLiftSector6.SelectedItem) != 0)))
                     {
-                        if ((((Convert.ToInt16(this.cbLiftSector1.Text) == 0) || (Convert.ToInt16(this.cbLiftSector2.Text) == 0)) || ((Convert.ToInt16(this.cbLiftSector3.Text) == 0) || (Convert.ToInt16(this.cbLiftSector4.Text) == 0))) || ((Convert.ToInt16(this.cbLiftSector5.Text) == 0) || (Convert.ToInt16(this.cbLiftSector6.Text) == 0)))
+                        if ((((Convert.ToInt16(this.cbLiftSector1.SelectedItem) == 0) || (Convert.ToInt16(this.cbLiftSector2.SelectedItem) == 0)) || ((Convert.ToInt16(this.cbLiftSector3.SelectedItem) == 0) || (Convert.ToInt16(this.cbLiftSector4.SelectedItem) == 0))) || ((Convert.ToInt16(this.cbLiftSector5.SelectedItem) == 0) || (Convert.ToInt16(this.cbLiftSector6.SelectedItem) == 0)))
                         {
                             MessageBox.Show("要使用电梯时，必须开启全部6个区");
                             return;
@@ -178,6 +178,10 @@ namespace TorreVia
                         this.cbLiftSector5.Enabled = false;
                         this.cbLiftSector6.Enabled = false;
                         this.cbParkSector.Enabled = false;
+                        while (this.clbPubDoor.Items.Count > 8)
+                        {
+                            this.clbPubDoor.Items.RemoveAt(8);
+                        }
                         if ((this.cbPubDoorSector.SelectedIndex != 0) && (((num2 == 5) || (num2 == 6)) || (num2 == 8)))
                         {
                             for (short i = 0x79; i <= 480; i = (short) (i + 1))
@@ -202,7 +206,7 @@ namespace TorreVia
                                 this.numSequenceNO.Maximum = 6M;
                             }
                         }
-                        if (Convert.ToInt16(this.cbLiftSector6.Text) != 0)
+                        if (Convert.ToInt16(this.cbLiftSector6.SelectedItem) != 0)
                         {
                             this.groupBoxLift.Enabled = true;
                         }
@@ -210,7 +214,7 @@ namespace TorreVia
                         {
                             this.groupBoxLift.Enabled = false;
                         }
-                        if (Convert.ToInt16(this.cbParkSector.Text) != 0)
+                        if (Convert.ToInt16(this.cbParkSector.SelectedItem) != 0)
                         {
                             this.groupBoxPark.Enabled = true;
                         }
