@@ -877,7 +877,7 @@ namespace TorreVia
             this.btnLift.TabIndex = 151;
             this.btnLift.Text = "设置电梯数据";
             this.btnLift.UseVisualStyleBackColor = true;
-            this.btnLift.Click += new System.EventHandler(this.button1_Click);
+            this.btnLift.Click += new System.EventHandler(this.btnLift_Click);
             // 
             // numLift_20
             // 
@@ -3674,7 +3674,7 @@ namespace TorreVia
             this.button1.TabIndex = 21;
             this.button1.Text = "把卡送到回收仓";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_1);
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // Form1
             // 

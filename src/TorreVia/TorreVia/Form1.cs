@@ -334,7 +334,7 @@ namespace TorreVia
                 MessageBox.Show("Same");
         }
 
-        private void button1_Click(object sender, EventArgs e) // Lift_Setting
+        private void btnLift_Click(object sender, EventArgs e) // Lift_Setting
         {
             short ret;
             byte[] LiftData = new byte[5 * 16];
@@ -546,7 +546,7 @@ namespace TorreVia
             timePickerEndPark.Enabled = !radPermanent.Checked;
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void button1_Click(object sender, EventArgs e)
         {
             short ret;
             ret = LV4_M1_IssueComplete(1);
