@@ -1,7 +1,6 @@
 namespace TorreVia
 {
     using System;
-    using System.Data;
     using System.Text;
     using System.Windows.Forms;
 
@@ -9,19 +8,18 @@ namespace TorreVia
     {
         private void btnSetAuth_Click(object sender, EventArgs e)
         {
-            byte[] sBuf = new byte[0x10];
-            string str = "";
-            short num2 = Convert.ToInt16((int) (this.cbLockType.SelectedIndex + 4));
-            str = (this.txtRegCode1.Text + this.txtRegCode2.Text) + this.txtRegCode3.Text + this.txtRegCode4.Text;
-            if (Encoding.ASCII.GetBytes(str).Length != 0x10)
+            byte[] sBuf = new byte[16];
+            short lockType = Convert.ToInt16(this.cbLockType.SelectedIndex + 4);
+            string regCode = this.txtRegCode1.Text + this.txtRegCode2.Text + this.txtRegCode3.Text + this.txtRegCode4.Text;
+            if (Encoding.ASCII.GetBytes(regCode).Length != 16)
             {
                 MessageBox.Show("注册码格式错误");
             }
             else
             {
-                for (int i = 0; i < Encoding.ASCII.GetBytes(str).Length; i++)
+                for (int i = 0; i < Encoding.ASCII.GetBytes(regCode).Length; i++)
                 {
-                    sBuf[i] = Encoding.ASCII.GetBytes(str)[i];
+                    sBuf[i] = Encoding.ASCII.GetBytes(regCode)[i];
                 }
                 if (Convert.ToInt16(this.cbWorkSector.SelectedItem) == Convert.ToInt16(this.cbShowSectorMain.SelectedItem))
                 {
@@ -149,9 +147,9 @@ namespace TorreVia
                             return;
                         }
                     }
-                    if ((((Convert.ToInt16(this.cbLiftSector1.SelectedItem) != 0) || (Convert.ToInt16(this.cbLiftSector2.SelectedItem) != 0)) || ((Convert.ToInt16(this.cbLiftSector3.SelectedItem) != 0) || (Convert.ToInt16(this.cbLiftSector4.SelectedItem) != 0))) || ((Convert.ToInt16(this.cbLiftSector5.SelectedItem) != 0) || (Convert.ToInt16(this.cbLiftSector6.SelectedItem) != 0)))
+                    if (Convert.ToInt16(this.cbLiftSector1.SelectedItem) != 0 || Convert.ToInt16(this.cbLiftSector2.SelectedItem) != 0 || Convert.ToInt16(this.cbLiftSector3.SelectedItem) != 0 || Convert.ToInt16(this.cbLiftSector4.SelectedItem) != 0 || Convert.ToInt16(this.cbLiftSector5.SelectedItem) != 0 || Convert.ToInt16(this.cbLiftSector6.SelectedItem) != 0)
                     {
-                        if ((((Convert.ToInt16(this.cbLiftSector1.SelectedItem) == 0) || (Convert.ToInt16(this.cbLiftSector2.SelectedItem) == 0)) || ((Convert.ToInt16(this.cbLiftSector3.SelectedItem) == 0) || (Convert.ToInt16(this.cbLiftSector4.SelectedItem) == 0))) || ((Convert.ToInt16(this.cbLiftSector5.SelectedItem) == 0) || (Convert.ToInt16(this.cbLiftSector6.SelectedItem) == 0)))
+                        if (Convert.ToInt16(this.cbLiftSector1.SelectedItem) == 0 || Convert.ToInt16(this.cbLiftSector2.SelectedItem) == 0 || Convert.ToInt16(this.cbLiftSector3.SelectedItem) == 0 || Convert.ToInt16(this.cbLiftSector4.SelectedItem) == 0 || Convert.ToInt16(this.cbLiftSector5.SelectedItem) == 0 || Convert.ToInt16(this.cbLiftSector6.SelectedItem) == 0)
                         {
                             MessageBox.Show("要使用电梯时，必须开启全部6个区");
                             return;
@@ -182,9 +180,9 @@ namespace TorreVia
                         {
                             this.clbPubDoor.Items.RemoveAt(8);
                         }
-                        if ((this.cbPubDoorSector.SelectedIndex != 0) && (((num2 == 5) || (num2 == 6)) || (num2 == 8)))
+                        if (this.cbPubDoorSector.SelectedIndex != 0 && (lockType == 5 || lockType == 6 || lockType == 8))
                         {
-                            for (short i = 0x79; i <= 480; i = (short) (i + 1))
+                            for (short i = 121; i <= 480; i++)
                             {
                                 this.clbPubDoor.Items.Add(i);
                             }
@@ -246,9 +244,8 @@ namespace TorreVia
 
         private void btnReadCard_Click(object sender, EventArgs e)
         {
-            byte num;
-            byte[] pbuf = new byte[0x1388];
-            num = 0;
+            byte num = 0;
+            byte[] pbuf = new byte[5000];
             short errcode = LV4_ReadCardInfo(1, ref num, ref pbuf[0]);
             if (errcode != 0)
             {
@@ -257,24 +254,22 @@ namespace TorreVia
             else
             {
                 LV4_BeepOk();
-                string str = Encoding.Default.GetString(pbuf);
-                this.txtCardInfo.Text = str;
+                this.txtCardInfo.Text = Encoding.Default.GetString(pbuf);
             }
         }
 
         private void btnReadCardID_Click(object sender, EventArgs e)
         {
             byte[] pCardID = new byte[8];
-            short num = LV4_ReadCardID(ref pCardID[0]);
-            if (num != 0)
+            short errcode = LV4_ReadCardID(ref pCardID[0]);
+            if (errcode != 0)
             {
-                MessageBox.Show("Error Code: " + num.ToString());
+                MessageBox.Show("Error Code: " + errcode.ToString());
             }
             else
             {
                 LV4_BeepOk();
-                string str = "卡号: " + Encoding.Default.GetString(pCardID);
-                MessageBox.Show(str);
+                MessageBox.Show("卡号: " + Encoding.Default.GetString(pCardID));
             }
         }
 
@@ -295,21 +290,21 @@ namespace TorreVia
         {
             byte[] pfloor = new byte[4];
             byte[] psuite = new byte[8];
-            short[] ppubdoor = new short[(this.clbPubDoor.CheckedIndices.Count + 1)];
+            short[] ppubdoor = new short[this.clbPubDoor.CheckedIndices.Count + 1];
             byte[] pop = new byte[3];
             byte[] pvalidate = new byte[12];
             byte[] pinvalidate = new byte[12];
-            DateTime time = this.datePickerStartMain.Value.Date + this.timePickerStartMain.Value.TimeOfDay;
-            string s = time.ToString("yyyyMMddHHmm");
+            DateTime validDate = this.datePickerStartMain.Value.Date + this.timePickerStartMain.Value.TimeOfDay;
+            string strValidDate = validDate.ToString("yyyyMMddHHmm");
             for (int i = 0; i < pvalidate.Length; i++)
             {
-                pvalidate[i] = Encoding.ASCII.GetBytes(s)[i];
+                pvalidate[i] = Encoding.ASCII.GetBytes(strValidDate)[i];
             }
-            DateTime time2 = this.datePickerEndMain.Value.Date + this.timePickerEndMain.Value.TimeOfDay;
-            string str2 = time2.ToString("yyyyMMddHHmm");
+            DateTime invalidDate = this.datePickerEndMain.Value.Date + this.timePickerEndMain.Value.TimeOfDay;
+            string strInvalidDate = invalidDate.ToString("yyyyMMddHHmm");
             for (int j = 0; j < pinvalidate.Length; j++)
             {
-                pinvalidate[j] = Encoding.ASCII.GetBytes(str2)[j];
+                pinvalidate[j] = Encoding.ASCII.GetBytes(strInvalidDate)[j];
             }
             byte[] pflag = new byte[11];
             if (Convert.ToInt16(this.cbLiftSector1.SelectedItem) != 0)
@@ -340,11 +335,11 @@ namespace TorreVia
             {
                 psuite[this.clbSuiteMain.CheckedIndices[m]] = 1;
             }
-            int num6 = 0;
-            foreach (object obj2 in this.clbPubDoor.CheckedItems)
+            int index = 0;
+            foreach (object door in this.clbPubDoor.CheckedItems)
             {
-                ppubdoor[num6] = Convert.ToInt16(obj2);
-                num6++;
+                ppubdoor[index] = Convert.ToInt16(door);
+                index++;
             }
             ppubdoor[this.clbPubDoor.CheckedIndices.Count] = 0;
             pop[0] = (byte) this.numOption1.Value;
@@ -398,7 +393,7 @@ namespace TorreVia
             {
                 pflag[5] = 0;
             }
-            pflag[6] = Convert.ToByte((int) (this.cbOperatingRange.SelectedIndex + 1));
+            pflag[6] = Convert.ToByte(this.cbOperatingRange.SelectedIndex + 1);
             if (this.radEnhanced.Checked)
             {
                 pflag[7] = 1;
@@ -436,9 +431,9 @@ namespace TorreVia
             {
                 pweek[n] = 0;
             }
-            for (int num9 = 0; num9 < this.clbWeekMain.CheckedIndices.Count; num9++)
+            for (int i = 0; i < this.clbWeekMain.CheckedIndices.Count; i++)
             {
-                pweek[this.clbWeekMain.CheckedIndices[num9]] = 1;
+                pweek[this.clbWeekMain.CheckedIndices[i]] = 1;
             }
             short errcode = LV4_IssueGuestCard(ref pfloor[0], ref psuite[0], ref ppubdoor[0], ref pop[0], ref pvalidate[0], ref pinvalidate[0], ref pflag[0], ref pweek[0], (short) this.numExtRoomAmt.Value);
             if (errcode != 0)
@@ -460,11 +455,11 @@ namespace TorreVia
             byte[] pfloor = new byte[4];
             byte[] psuite = new byte[8];
             byte[] pinvalidate = new byte[12];
-            DateTime time = this.datePickerStartExt.Value.Date + this.timePickerStartExt.Value.TimeOfDay;
-            string s = time.ToString("yyyyMMddHHmm");
+            DateTime invalidDate = this.datePickerStartExt.Value.Date + this.timePickerStartExt.Value.TimeOfDay;
+            string strInvalidDate = invalidDate.ToString("yyyyMMddHHmm");
             for (int i = 0; i < pinvalidate.Length; i++)
             {
-                pinvalidate[i] = Encoding.ASCII.GetBytes(s)[i];
+                pinvalidate[i] = Encoding.ASCII.GetBytes(strInvalidDate)[i];
             }
             byte[] pflag = new byte[6];
             pfloor[0] = (byte) this.numAreaExt.Value;
@@ -565,21 +560,21 @@ namespace TorreVia
         {
             byte[] pRoomName = new byte[30];
             byte[] psuite = new byte[8];
-            short[] ppubdoor = new short[(this.clbPubDoor.CheckedIndices.Count + 1)];
+            short[] ppubdoor = new short[this.clbPubDoor.CheckedIndices.Count + 1];
             byte[] pop = new byte[3];
             byte[] pvalidate = new byte[12];
             byte[] pinvalidate = new byte[12];
-            DateTime time = this.datePickerStartMain.Value.Date + this.timePickerStartMain.Value.TimeOfDay;
-            string s = time.ToString("yyyyMMddHHmm");
+            DateTime validDate = this.datePickerStartMain.Value.Date + this.timePickerStartMain.Value.TimeOfDay;
+            string strValidDate = validDate.ToString("yyyyMMddHHmm");
             for (int i = 0; i < pvalidate.Length; i++)
             {
-                pvalidate[i] = Encoding.ASCII.GetBytes(s)[i];
+                pvalidate[i] = Encoding.ASCII.GetBytes(strValidDate)[i];
             }
-            DateTime time2 = this.datePickerEndMain.Value.Date + this.timePickerEndMain.Value.TimeOfDay;
-            string str2 = time2.ToString("yyyyMMddHHmm");
+            DateTime invalidDate = this.datePickerEndMain.Value.Date + this.timePickerEndMain.Value.TimeOfDay;
+            string strInvalidDate = invalidDate.ToString("yyyyMMddHHmm");
             for (int j = 0; j < pinvalidate.Length; j++)
             {
-                pinvalidate[j] = Encoding.ASCII.GetBytes(str2)[j];
+                pinvalidate[j] = Encoding.ASCII.GetBytes(strInvalidDate)[j];
             }
             byte[] pflag = new byte[11];
             if (Convert.ToInt16(this.cbLiftSector1.SelectedItem) != 0)
@@ -616,11 +611,11 @@ namespace TorreVia
                 {
                     psuite[this.clbSuiteMain.CheckedIndices[n]] = 1;
                 }
-                int num7 = 0;
-                foreach (object obj2 in this.clbPubDoor.CheckedItems)
+                int index = 0;
+                foreach (object door in this.clbPubDoor.CheckedItems)
                 {
-                    ppubdoor[num7] = Convert.ToInt16(obj2);
-                    num7++;
+                    ppubdoor[index] = Convert.ToInt16(door);
+                    index++;
                 }
                 ppubdoor[this.clbPubDoor.CheckedIndices.Count] = 0;
                 pop[0] = (byte) this.numOption1.Value;
@@ -674,7 +669,7 @@ namespace TorreVia
                 {
                     pflag[5] = 0;
                 }
-                pflag[6] = Convert.ToByte((int) (this.cbOperatingRange.SelectedIndex + 1));
+                pflag[6] = Convert.ToByte(this.cbOperatingRange.SelectedIndex + 1);
                 if (this.radEnhanced.Checked)
                 {
                     pflag[7] = 1;
@@ -708,13 +703,13 @@ namespace TorreVia
                     pflag[10] = 0;
                 }
                 byte[] pweek = new byte[7];
-                for (int num8 = 0; num8 < pweek.Length; num8++)
+                for (int i = 0; i < pweek.Length; i++)
                 {
-                    pweek[num8] = 0;
+                    pweek[i] = 0;
                 }
-                for (int num9 = 0; num9 < this.clbWeekMain.CheckedIndices.Count; num9++)
+                for (int i = 0; i < this.clbWeekMain.CheckedIndices.Count; i++)
                 {
-                    pweek[this.clbWeekMain.CheckedIndices[num9]] = 1;
+                    pweek[this.clbWeekMain.CheckedIndices[i]] = 1;
                 }
                 short errcode = LV4_GuestCardByName(ref pRoomName[0], ref psuite[0], ref ppubdoor[0], ref pop[0], ref pvalidate[0], ref pinvalidate[0], ref pflag[0], ref pweek[0], (short) this.numExtRoomAmt.Value);
                 if (errcode != 0)
