@@ -128,8 +128,7 @@ namespace TorreVia
         {
             byte[] Data = new byte[48];
             byte[] Key = new byte[6];
-            string _Data = "";
-            _Data = txtWriteData.Text;
+            string _Data = txtWriteData.Text;
             if (Encoding.Default.GetBytes(_Data).Length > 48)
             {
                 MessageBox.Show("写入数据过长!");
@@ -156,7 +155,6 @@ namespace TorreVia
         {
             byte[] Data = new byte[48];
             byte[] Key = new byte[6];
-            string _Data = "";
             Key[0] = (byte)numWriteReadKey1.Value;
             Key[1] = (byte)numWriteReadKey2.Value;
             Key[2] = (byte)numWriteReadKey3.Value;
@@ -170,8 +168,7 @@ namespace TorreVia
             {
                 // 读卡成功后续操作
                 LV4_BeepOk(); // 响蜂鸣器的声音
-                _Data = Encoding.Default.GetString(Data);
-                MessageBox.Show("卡上数据: " + _Data);
+                MessageBox.Show("卡上数据: " + Encoding.Default.GetString(Data));
             }
         }
 
@@ -305,8 +302,7 @@ namespace TorreVia
             short ret;
             byte[] RegCode = new byte[16];
             byte[] MachineCode = new byte[16];
-            string tempCode = "";
-            tempCode = txtRegCode1.Text + txtRegCode2.Text + txtRegCode3.Text + txtRegCode4.Text;
+            string tempCode = txtRegCode1.Text + txtRegCode2.Text + txtRegCode3.Text + txtRegCode4.Text;
             if (Encoding.ASCII.GetBytes(tempCode).Length != 16)
             {
                 MessageBox.Show("注册码格式错误");
